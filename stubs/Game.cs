@@ -31,7 +31,7 @@ namespace OtherLoader
     {
         public static List<string> Bundles = new List<string>();
 
-        public static void RegisterDirectLoad(string folderPath, string guid, string dependancy, string loadFirst, string loadAny, string loadLast)
+        public static void RegisterDirectLoad(string folderPath, string guid, string dependency, string loadFirst, string loadAny, string loadLast)
         {
             Bundles.Add(Path.Combine(folderPath, loadAny));
         }
